@@ -9,7 +9,7 @@ namespace GUM_CalvetixTLM
 	[Guid("6827E756-89A1-4751-9921-061368C3C371")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("GUM_CalvetixTLM.IGUM_Event\0\0")]
-	public class CalvetixGUM_LCMS8050Class : IGUM_Initialize, CalvetixGUM_LCMS8050, IGUM_Event_Event, IGUM_DeviceCaps, IGUM_Method, IGUM_Config, IGUM_Monitor, IGUM_ToolBar, IGUM_SystemCheck, IGUM_CommunicationEngine, IGUM_Data, IGUM_SampleIntroductionInfo, IGUM_UI, IGUM_MethodUI, IGUM_ConfigUI, IGUM_MonitorUI, IGUM_SystemCheckUI, IGUM_Direct, ILSSSynchronizeData, IServerAcquisition, IGUM_Command
+	public class CalvetixGUM_LCMS8050Class : IGUM_Initialize, CalvetixGUM_LCMS8050, IGUM_DeviceCaps, IGUM_Method, IGUM_Config, IGUM_Monitor, IGUM_ToolBar, IGUM_SystemCheck, IGUM_CommunicationEngine, IGUM_Data, IGUM_SampleIntroductionInfo, IGUM_UI, IGUM_MethodUI, IGUM_ConfigUI, IGUM_MonitorUI, IGUM_SystemCheckUI, IGUM_Direct, ILSSSynchronizeData, IServerAcquisition, IGUM_Command
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void SetOuterObject([In][MarshalAs(UnmanagedType.IUnknown)] object pIUnkOuter);

@@ -6,7 +6,7 @@ namespace GUM_CalvetixTLM
     [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("GUM_CalvetixTLM.IGUM_Event\0\0")]
-    public class CalvetixGUM_LCMS8060Class : IGUM_Initialize, CalvetixGUM_LCMS8060, IGUM_Event_Event, IGUM_DeviceCaps, IGUM_Method, IGUM_Config, IGUM_Monitor, IGUM_ToolBar, IGUM_SystemCheck, IGUM_CommunicationEngine, IGUM_Data, IGUM_SampleIntroductionInfo, IGUM_UI, IGUM_MethodUI, IGUM_ConfigUI, IGUM_MonitorUI, IGUM_SystemCheckUI, IGUM_Direct, ILSSSynchronizeData, IServerAcquisition, IGUM_Command
+    public class CalvetixGUM_LCMS8060Class : IGUM_Initialize, CalvetixGUM_LCMS8060, IGUM_DeviceCaps, IGUM_Method, IGUM_Config, IGUM_Monitor, IGUM_ToolBar, IGUM_SystemCheck, IGUM_CommunicationEngine, IGUM_Data, IGUM_SampleIntroductionInfo, IGUM_UI, IGUM_MethodUI, IGUM_ConfigUI, IGUM_MonitorUI, IGUM_SystemCheckUI, IGUM_Direct, ILSSSynchronizeData, IServerAcquisition, IGUM_Command
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetOuterObject([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pIUnkOuter);

@@ -325,6 +325,76 @@ namespace GUM_CalvetixTLM
         
         VAR_DISPATCH = 3,
     }
+    
+    [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Explicit, Pack=8)]
+    public struct __MIDL_IWinTypes_0007
+    {
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public int hInproc;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public System.IntPtr hRemote;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public long hInproc64;
+    }
+    
+    [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Explicit, Pack=4)]
+    public struct __MIDL_IOleAutomationTypes_0001
+    {
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public _wireSAFEARR_BSTR BstrStr;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public _wireSAFEARR_UNKNOWN UnknownStr;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public _wireSAFEARR_DISPATCH DispatchStr;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public _wireSAFEARR_VARIANT VariantStr;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public _wireSAFEARR_BRECORD RecordStr;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public _wireSAFEARR_HAVEIID HaveIidStr;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public _BYTE_SIZEDARR ByteStr;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public _SHORT_SIZEDARR WordStr;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public _LONG_SIZEDARR LongStr;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public _HYPER_SIZEDARR HyperStr;
+    }
+    
+    [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Explicit, Pack=4)]
+    public struct __MIDL_IOleAutomationTypes_0005
+    {
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public System.IntPtr lptdesc;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public System.IntPtr lpadesc;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public uint hreftype;
+    }
+    
+    [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Explicit, Pack=4)]
+    public struct __MIDL_IOleAutomationTypes_0006
+    {
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public uint oInst;
+        
+        [System.Runtime.InteropServices.FieldOffsetAttribute(0)]
+        public System.IntPtr lpvarValue;
+    }
 }
 
 #pragma warning restore 1591
