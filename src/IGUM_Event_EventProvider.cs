@@ -65,7 +65,12 @@ internal sealed partial class IGUM_Event_EventProvider
         remove { remove_OnErrorInfo(value); }
     }
 
-    public void Finalize()
+    ~IGUM_Event_EventProvider()
+    {
+        UnadviseAllSinks();
+    }
+
+    private void UnadviseAllSinks()
     {
         bool lockTaken = false;
         try

@@ -882,7 +882,7 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
 
     public void Dispose()
     {
-        Finalize();
+        UnadviseAllSinks();
         GC.SuppressFinalize(this);
     }
 }

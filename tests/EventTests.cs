@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using GUM_CalvetixTLM.Stubs;
 using Xunit;
 
@@ -38,6 +39,24 @@ namespace GUM_CalvetixTLM.Tests
 
             ((IDisposable)events).Dispose();
             Assert.Empty(module.Sinks);
+        }
+
+        [Fact]
+        public void ProviderLeftUndisposedUnadvisesWhenCollected()
+        {
+            StandInModule module = new StandInModule();
+            AddHandlerAndDropProvider(module);
+            Assert.Single(module.Sinks);
+
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Empty(module.Sinks);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void AddHandlerAndDropProvider(StandInModule module)
+        {
+            StandInComRuntime.CastToEvents(module).OnStartPlot += (id, pData, size) => { };
         }
     }
 }
