@@ -3,7 +3,7 @@ namespace GUM_CalvetixTLM
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("DDE4B159-6660-4EA6-95F1-7752085FC2F7")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("GUM_CalvetixTLM.IGUM_Event\0\0")]
     public class CalvetixGUM_LCMS8060Class : IGUM_Initialize, CalvetixGUM_LCMS8060, IGUM_DeviceCaps, IGUM_Method, IGUM_Config, IGUM_Monitor, IGUM_ToolBar, IGUM_SystemCheck, IGUM_CommunicationEngine, IGUM_Data, IGUM_SampleIntroductionInfo, IGUM_UI, IGUM_MethodUI, IGUM_ConfigUI, IGUM_MonitorUI, IGUM_SystemCheckUI, IGUM_Direct, ILSSSynchronizeData, IServerAcquisition, IGUM_Command

@@ -7,7 +7,7 @@ namespace GUM_CalvetixTLM
     
     [System.Runtime.InteropServices.GuidAttribute("AD9B0F49-E39E-442C-85DC-3CE915F922D8")]
     [ComImport()]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGUM_Initialize
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -34,7 +34,7 @@ namespace GUM_CalvetixTLM
     
     [System.Runtime.InteropServices.GuidAttribute("1191A9AD-BC1C-46EE-80B8-3AAA72AED8CF")]
     [ComImport()]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGUM_MethodUI
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -52,7 +52,7 @@ namespace GUM_CalvetixTLM
     
     [System.Runtime.InteropServices.GuidAttribute("0E7C58EC-0A19-4272-9421-5D72982B2E05")]
     [ComImport()]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGUM_Monitor
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -82,7 +82,7 @@ namespace GUM_CalvetixTLM
     
     [System.Runtime.InteropServices.GuidAttribute("AC071C04-BB5A-427B-AD3E-1751C35062B8")]
     [ComImport()]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGUM_MonitorUI
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
