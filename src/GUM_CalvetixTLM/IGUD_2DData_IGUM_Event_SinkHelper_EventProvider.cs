@@ -218,10 +218,8 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
 
     private void Init()
     {
-        IConnectionPoint val = null;
         Guid iID_IGUM_Event = new Guid(new byte[] { 134, 44, 247, 21, 189, 230, 28, 64, 166, 141, 141, 173, 202, 213, 237, 114 });
-        m_ConnectionPointContainer.FindConnectionPoint(ref iID_IGUM_Event, out val);
-        m_ConnectionPoint = val;
+        m_ConnectionPointContainer.FindConnectionPoint(ref iID_IGUM_Event, out m_ConnectionPoint);
         m_aEventSinkHelpers = new global::System.Collections.ArrayList();
     }
 
@@ -237,9 +235,7 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
             }
 
             IGUM_Event_SinkHelper iGUM_Event_SinkHelper = new IGUM_Event_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out dwCookie);
-            iGUM_Event_SinkHelper.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out iGUM_Event_SinkHelper.m_dwCookie);
             iGUM_Event_SinkHelper.m_OnStandbyAcquisitionDelegate = Delegate;
             m_aEventSinkHelpers.Add(iGUM_Event_SinkHelper);
         }
@@ -302,9 +298,7 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
             }
 
             IGUM_Event_SinkHelper iGUM_Event_SinkHelper = new IGUM_Event_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out dwCookie);
-            iGUM_Event_SinkHelper.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out iGUM_Event_SinkHelper.m_dwCookie);
             iGUM_Event_SinkHelper.m_OnStartAcquisitionDelegate = Delegate;
             m_aEventSinkHelpers.Add(iGUM_Event_SinkHelper);
         }
@@ -367,9 +361,7 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
             }
 
             IGUM_Event_SinkHelper iGUM_Event_SinkHelper = new IGUM_Event_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out dwCookie);
-            iGUM_Event_SinkHelper.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out iGUM_Event_SinkHelper.m_dwCookie);
             iGUM_Event_SinkHelper.m_OnEndAcquisitionDelegate = Delegate;
             m_aEventSinkHelpers.Add(iGUM_Event_SinkHelper);
         }
@@ -432,9 +424,7 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
             }
 
             IGUM_Event_SinkHelper iGUM_Event_SinkHelper = new IGUM_Event_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out dwCookie);
-            iGUM_Event_SinkHelper.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out iGUM_Event_SinkHelper.m_dwCookie);
             iGUM_Event_SinkHelper.m_OnEndTimeProgramDelegate = Delegate;
             m_aEventSinkHelpers.Add(iGUM_Event_SinkHelper);
         }
@@ -497,9 +487,7 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
             }
 
             IGUM_Event_SinkHelper iGUM_Event_SinkHelper = new IGUM_Event_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out dwCookie);
-            iGUM_Event_SinkHelper.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out iGUM_Event_SinkHelper.m_dwCookie);
             iGUM_Event_SinkHelper.m_OnReleaseAllRawDataDelegate = Delegate;
             m_aEventSinkHelpers.Add(iGUM_Event_SinkHelper);
         }
@@ -562,9 +550,7 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
             }
 
             IGUM_Event_SinkHelper iGUM_Event_SinkHelper = new IGUM_Event_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out dwCookie);
-            iGUM_Event_SinkHelper.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out iGUM_Event_SinkHelper.m_dwCookie);
             iGUM_Event_SinkHelper.m_OnStartPlotDelegate = Delegate;
             m_aEventSinkHelpers.Add(iGUM_Event_SinkHelper);
         }
@@ -627,9 +613,7 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
             }
 
             IGUM_Event_SinkHelper iGUM_Event_SinkHelper = new IGUM_Event_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out dwCookie);
-            iGUM_Event_SinkHelper.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out iGUM_Event_SinkHelper.m_dwCookie);
             iGUM_Event_SinkHelper.m_OnNotifyDelegate = Delegate;
             m_aEventSinkHelpers.Add(iGUM_Event_SinkHelper);
         }
@@ -692,9 +676,7 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
             }
 
             IGUM_Event_SinkHelper iGUM_Event_SinkHelper = new IGUM_Event_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out dwCookie);
-            iGUM_Event_SinkHelper.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out iGUM_Event_SinkHelper.m_dwCookie);
             iGUM_Event_SinkHelper.m_OnNotifyProgressDelegate = Delegate;
             m_aEventSinkHelpers.Add(iGUM_Event_SinkHelper);
         }
@@ -757,9 +739,7 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
             }
 
             IGUM_Event_SinkHelper iGUM_Event_SinkHelper = new IGUM_Event_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out dwCookie);
-            iGUM_Event_SinkHelper.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out iGUM_Event_SinkHelper.m_dwCookie);
             iGUM_Event_SinkHelper.m_OnBroadcastInterInstDelegate = Delegate;
             m_aEventSinkHelpers.Add(iGUM_Event_SinkHelper);
         }
@@ -822,9 +802,7 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
             }
 
             IGUM_Event_SinkHelper iGUM_Event_SinkHelper = new IGUM_Event_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out dwCookie);
-            iGUM_Event_SinkHelper.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(iGUM_Event_SinkHelper, out iGUM_Event_SinkHelper.m_dwCookie);
             iGUM_Event_SinkHelper.m_OnErrorInfoDelegate = Delegate;
             m_aEventSinkHelpers.Add(iGUM_Event_SinkHelper);
         }
@@ -875,9 +853,9 @@ internal sealed partial class IGUM_Event_EventProvider : IGUM_Event_Event, globa
         }
     }
 
-    public IGUM_Event_EventProvider(object ConnectionPoint)
+    public IGUM_Event_EventProvider(object ConnectionPointContainer)
     {
-        m_ConnectionPointContainer = (IConnectionPointContainer)ConnectionPoint;
+        m_ConnectionPointContainer = (IConnectionPointContainer)ConnectionPointContainer;
     }
 
     public void Dispose()
